@@ -4,7 +4,7 @@ namespace KitapDukkani
 {
     public class Kitap
     {
-        #region Attribution
+        #region Fields
         
         private int m_Kitap_ID;
         private string m_Kitap_Yazar;
